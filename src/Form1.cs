@@ -184,7 +184,7 @@ namespace PES_2014_Team_Color_Editor
 
         private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int AppendNumber = 0;
+            int AppendNumber = -1;
             // HexArray has room for TeamsDim + 1 records of 16 bytes, plus one spare slot. The
             // write loop below stops before that spare slot.
             string[] HexArray = new string[TeamsDim * 16 + 16 + 1];
@@ -207,8 +207,8 @@ namespace PES_2014_Team_Color_Editor
             }
             int s = 0;
             // The last record, TeamColor[TeamsDim], is copied on its own just after the others.
-            // When TeamsDim is 0 the first loop never runs and AppendNumber stays 0, so the record
-            // starts at HexArray[1] and HexArray[0] stays null.
+            // AppendNumber is the last byte written so far: -1 when TeamsDim is 0 and the first
+            // loop never runs, so the record then starts at HexArray[0].
             for (int r = 1; r <= 16; r++)
             {
                 HexArray[AppendNumber + r] = TeamColor[TeamsDim].Substring(s, 2);

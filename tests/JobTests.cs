@@ -27,5 +27,15 @@ namespace TeamColorEditor.Tests
                 Assert.True(form.RadioButton1.Checked);
             }
         }
+
+        [Fact]
+        public void SavingAOneRecordFileKeepsItsRecord()
+        {
+            byte[] record = Stub.Take(16).ToArray();
+            string path = Ui.ColourFile(record);
+            using (var form = Ui.Loaded(path))
+                Assert.Equal(new[] { "保存成功！" }, Ui.Click(form.SaveToolStripMenuItem.PerformClick));
+            Assert.Equal(record, File.ReadAllBytes(path));
+        }
     }
 }
