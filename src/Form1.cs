@@ -52,9 +52,9 @@ namespace PES_2014_Team_Color_Editor
             OpenFileDialog1.Filter = "TeamColor|*.bin|All files (*.*)|*.*";
             OpenFileDialog1.FileName = "";
             OpenFileDialog1.ShowDialog();
-            TeamColorPath = OpenFileDialog1.FileName;
-            if (TeamColorPath.Length > 0)
+            if (OpenFileDialog1.FileName.Length > 0)
             {
+                TeamColorPath = OpenFileDialog1.FileName;
                 int i, j, z, x2;
                 TeamColor.Clear();
                 TeamID.Clear();
