@@ -9,7 +9,7 @@ namespace TeamColorEditor.Tests
 {
     public class JobTests
     {
-        private static readonly byte[] Stub = File.ReadAllBytes(Path.Combine(Ui.Stubs, "TeamColor.bin"));
+        private static readonly byte[] Stub = Ui.TeamColor;
 
         private static bool[] ColoursShown(PES_2014_Team_Color_Editor.Form1 form)
         {

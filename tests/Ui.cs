@@ -17,6 +17,7 @@ namespace TeamColorEditor.Tests
     internal static class Ui
     {
         internal static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
+        internal static readonly byte[] TeamColor = File.ReadAllBytes(Path.Combine(Stubs, "TeamColor.bin"));
 
         // The window as Program.Main runs it, with temp/Team.bin found from the working directory.
         internal static Form1 Start()
@@ -31,7 +32,7 @@ namespace TeamColorEditor.Tests
         internal static string ColourFile(byte[] records = null)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bin");
-            File.WriteAllBytes(path, records ?? File.ReadAllBytes(Path.Combine(Stubs, "TeamColor.bin")));
+            File.WriteAllBytes(path, records ?? TeamColor);
             return path;
         }
 
